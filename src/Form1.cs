@@ -119,10 +119,10 @@ namespace Reaktionstester
             sekunden = reip;
             minuten = (int)(sec / 60);
             string zahl;
-            // Assumes a culture whose decimal separator is a comma; "#.000" gives ",250" for 0.25
+            // Formats in the German culture (decimal comma) whatever the current one; "#.000" gives ",250" for 0.25
             // (length 4 after swapping), "5,250" (5) or "12,250" (6), and the branches pad to two
             // seconds digits.
-            string zahl1 = sekunden.ToString("#.000");
+            string zahl1 = sekunden.ToString("#.000", System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
             int komma = zahl1.IndexOf(",");
             string vor = zahl1.Remove(0, komma + 1);
             string nach = zahl1.Remove(komma);
