@@ -107,6 +107,9 @@ namespace Reaktionstester
             int sekunden = zufall.Next(1, 8);
             Start.Interval = sekunden * 1000;
             schrei.Stop();
+            // A new round ends an unanswered earlier one, so its time is not counted later.
+            wieLang.Stop();
+            geht = false;
         }
 
         private string secInMinuten(double sec)

@@ -113,6 +113,14 @@ namespace Reaktionstester.Tests
 
                 Assert.Equal(0, Settings.Default.wieoft);
                 Assert.Equal("0:00.000", Text(form, "aktLabel"));
+
+                // Nor after a sound left unanswered, then Stop Test and Start Test.
+                Warten();
+                Klicken(form, "button2");
+                Klicken(form, "button1");
+                Klicken(form, "JetztButton");
+
+                Assert.Equal(0, Settings.Default.wieoft);
             }
         }
 
