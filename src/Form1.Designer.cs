@@ -31,8 +31,8 @@ namespace Reaktionstester
             this.components = new System.ComponentModel.Container();
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
-            this.label3ea = new System.Windows.Forms.Label();
-            this.label4eaf = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
             this.inBeste = new System.Windows.Forms.Label();
             this.inSchlecht = new System.Windows.Forms.Label();
             this.Start = new System.Windows.Forms.Timer(this.components);
@@ -63,25 +63,25 @@ namespace Reaktionstester
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
-            // label3ea
+            // label3
             // 
-            this.label3ea.AutoSize = true;
-            this.label3ea.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label3ea.Location = new System.Drawing.Point(9, 148);
-            this.label3ea.Name = "label3ea";
-            this.label3ea.Size = new System.Drawing.Size(121, 13);
-            this.label3ea.TabIndex = 4;
-            this.label3ea.Text = "In der Runde Beste:";
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(9, 148);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(121, 13);
+            this.label3.TabIndex = 4;
+            this.label3.Text = "In der Runde Beste:";
             // 
-            // label4eaf
+            // label4
             // 
-            this.label4eaf.AutoSize = true;
-            this.label4eaf.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label4eaf.Location = new System.Drawing.Point(9, 192);
-            this.label4eaf.Name = "label4eaf";
-            this.label4eaf.Size = new System.Drawing.Size(163, 13);
-            this.label4eaf.TabIndex = 5;
-            this.label4eaf.Text = "In der Runde Schlechteste:";
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label4.Location = new System.Drawing.Point(9, 192);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(163, 13);
+            this.label4.TabIndex = 5;
+            this.label4.Text = "In der Runde Schlechteste:";
             // 
             // inBeste
             // 
@@ -165,8 +165,8 @@ namespace Reaktionstester
             this.Controls.Add(this.JetztButton);
             this.Controls.Add(this.inSchlecht);
             this.Controls.Add(this.inBeste);
-            this.Controls.Add(this.label4eaf);
-            this.Controls.Add(this.label3ea);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label3);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
             this.Name = "Form1";
@@ -180,8 +180,8 @@ namespace Reaktionstester
 
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Label label3ea;
-        private System.Windows.Forms.Label label4eaf;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label inBeste;
         private System.Windows.Forms.Label inSchlecht;
         private System.Windows.Forms.Timer Start;
