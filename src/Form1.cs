@@ -28,7 +28,7 @@ namespace Reaktionstester
             // Avoids dividing by zero before any result is saved.
             if (Reaktionstester.Properties.Settings.Default.wieoft > 0)
                 durchtext.Text = secInMinuten(Reaktionstester.Properties.Settings.Default.insgesamt / 
-                    Reaktionstester.Properties.Settings.Default.wieoft).ToString();
+                    Reaktionstester.Properties.Settings.Default.wieoft);
             else
                 durchtext.Text = "0:00.000";
  
@@ -116,10 +116,8 @@ namespace Reaktionstester
         {
             double sekunden;
             int minuten;
-            double reip;
             // Example: 65.25 gives 5.25 seconds and 1 minute, formatted below as "1:05.250".
-            reip = sec % 60;
-            sekunden = reip;
+            sekunden = sec % 60;
             minuten = (int)(sec / 60);
             string zahl;
             // Formats in the German culture (decimal comma) whatever the current one; "#.000" gives ",250" for 0.25
@@ -158,8 +156,7 @@ namespace Reaktionstester
             // gives 1*60 + 5 + 250/1000 = 65.25.
             double sek = Convert.ToDouble(wert2.Remove(2));
             double mili = Convert.ToDouble(wert2.Remove(0, 3));
-            double ausgangswert = (min * 60 + sek + mili/1000);
-            return ausgangswert;
+            return min * 60 + sek + mili/1000;
         }
     }
 }
