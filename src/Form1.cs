@@ -125,9 +125,9 @@ namespace Reaktionstester
             // seconds digits.
             string zahl1 = sekunden.ToString("#.000", System.Globalization.CultureInfo.GetCultureInfo("de-DE"));
             int komma = zahl1.IndexOf(",");
-            string vor = zahl1.Remove(0, komma + 1);
-            string nach = zahl1.Remove(komma);
-            zahl1 = nach + "." + vor;
+            string nach = zahl1.Remove(0, komma + 1);
+            string vor = zahl1.Remove(komma);
+            zahl1 = vor + "." + nach;
             int wie = zahl1.Length;
             if (wie == 6)
                 zahl = (minuten + ":" + zahl1);
